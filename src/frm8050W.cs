@@ -14,7 +14,7 @@ namespace LANNOTRA
         /// </summary>
         private static CIO gIO;
         private static byte slotIndex = 0;
-        private Color offColor, onColor, offForeColor, onForeColor;
+        private Color offColor = Color.Gray, onColor = Color.Lime, offForeColor = Color.White, onForeColor = Color.Black;
 
         private ComboBox[] uConfig = new ComboBox[16];
         private CheckBox[] uDO = new CheckBox[16];
