@@ -10,10 +10,8 @@ namespace LANNOTRA
             try
             {
                 frm8050W fp = new frm8050W(io);
-                if (fp.ShowDialog() == DialogResult.OK)
-                {
-                    fp.Text = io.module.ID + "====Slot[" + io.slotLocate + "]";
-                }
+                fp.Text = io.module.ID + "====Slot[" + io.slotLocate + "]";
+                fp.ShowDialog();
                 // A form shown with ShowDialog is not disposed on close, so it is released here
                 // once the dialog returns.
                 fp.Dispose();

@@ -9,11 +9,10 @@ namespace LANNOTRA
     public class frm8050W : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Static fields, so every frm8050W instance shares the last module and slot passed to a
-        /// constructor.
+        /// The module and slot that this form drives.
         /// </summary>
-        private static CIO gIO;
-        private static byte slotIndex = 0;
+        private CIO gIO;
+        private byte slotIndex = 0;
         private Color offColor = Color.Gray, onColor = Color.Lime, offForeColor = Color.White, onForeColor = Color.Black;
 
         private ComboBox[] uConfig = new ComboBox[16];
@@ -279,8 +278,8 @@ namespace LANNOTRA
 
         }
         /// <summary>
-        /// Polls the inputs on the UI thread until runFlag is cleared. It never returns while the
-        /// form is active, and user input is handled only through Application.DoEvents.
+        /// Polls the inputs on the UI thread until runFlag is cleared or a read fails. While it runs,
+        /// user input is handled only through Application.DoEvents.
         /// </summary>
         private void RunMonitor()
         {
@@ -312,10 +311,10 @@ namespace LANNOTRA
                             uDI[i].BackColor = offColor;
                             uDI[i].ForeColor = offForeColor;
                         }
-                        // The 50 ms pause is per channel, so one pass over 16 inputs takes at
-                        // least 800 ms. Input changes shorter than that can be missed.
-                        System.Threading.Thread.Sleep(50);
                     }
+                    // One 50 ms pause per pass keeps the loop from taking all of the CPU. Input
+                    // changes shorter than a pass can be missed.
+                    System.Threading.Thread.Sleep(50);
                     activated = true;
                     // Without this call no clicks, combo changes or Closing would be processed,
                     // and the loop could never stop.
@@ -324,22 +323,25 @@ namespace LANNOTRA
                 catch (Exception ex)
                 {
 
-                    // step is never changed, so the title always reads "Step 0". The loop keeps
-                    // going after the message box, so a lasting error shows a new box on every
-                    // pass.
+                    // step is never changed, so the title always reads "Step 0". The loop stops
+                    // after the message box; the form's next activation starts it again.
                     MessageBox.Show(ex.Message, "Exception happened at Step " + step);
+                    runFlag = false;
                 }
             }
         }
         /// <summary>
         /// Reads back the outputs first so the checkboxes match the card, then enters the polling
-        /// loop, which holds this handler until the form closes.
+        /// loop, which holds this handler until the form closes. An activation while the loop runs
+        /// only reads the outputs back.
         /// </summary>
         private void frm8050W_Activated(object sender, System.EventArgs e)
         {
+            bool running = runFlag;
             runFlag = true;
             DOReadBack();
-            RunMonitor();
+            if (!running)
+                RunMonitor();
         }
         private void frm8050W_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {

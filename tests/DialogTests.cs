@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using pac_i8050WNet;
@@ -14,8 +16,9 @@ namespace LANNOTRA
     {
         const int Slot = 3;
 
-        // Runs the plug-in as the host does. Once the dialog is active, each timer tick runs the
-        // next step on it; after the last step the dialog is closed. Returns the host's log.
+        // Runs the plug-in as the host does. While the dialog is active and its input monitor runs,
+        // each timer tick runs the next step on it; after the last step the dialog is closed once
+        // it is active. Returns the host's log.
         static string Execute(int slot, params Action<Form>[] steps)
         {
             StringWriter log = new StringWriter();
@@ -31,13 +34,20 @@ namespace LANNOTRA
                 {
                     return;
                 }
-                if (next < steps.Length && ++ticks < 100)
+                if (++ticks < 100)
                 {
-                    if (Form.ActiveForm == form)
+                    if (Form.ActiveForm != form)
                     {
-                        steps[next++](form);
+                        return;
                     }
-                    return;
+                    if (next < steps.Length)
+                    {
+                        if (new StackTrace().ToString().Contains("RunMonitor"))
+                        {
+                            steps[next++](form);
+                        }
+                        return;
+                    }
                 }
                 timer.Stop();
                 form.Close();
@@ -75,12 +85,13 @@ namespace LANNOTRA
         {
             SetCard(0x00F0, 0x0030, 0);
             Form dialog = null;
-            string slotBox = null;
+            string slotBox = null, title = null;
             string[] modes = new string[16];
             bool[] checkboxShown = new bool[16], labelShown = new bool[16], checkedAfterActivation = new bool[16];
             string log = Execute(Slot, form =>
             {
                 dialog = form;
+                title = form.Text;
                 slotBox = form.Controls["txtSlot"].Text;
                 for (int i = 0; i < 16; i++)
                 {
@@ -98,6 +109,7 @@ namespace LANNOTRA
                 Assert.Equal(!output, labelShown[i]);
                 Assert.Equal(i == 4 || i == 5, checkedAfterActivation[i]);
             }
+            Assert.Equal("I-8050W====Slot[3]", title);
             Assert.Equal("3", slotBox);
             Assert.Contains("I-8050W activated window", log);
             Assert.True(dialog.IsDisposed);
@@ -138,6 +150,8 @@ namespace LANNOTRA
             bool checkedAfterOff = true;
             Execute(Slot, form =>
             {
+                // A second dialog, for another slot, must not take this one's slot.
+                new frm8050W(new CIO { module = new CModule { ID = "I-8050W" }, slotLocate = Slot + 1 }).Dispose();
                 Click(form, "ckDO4");
                 afterOff = pac8050W.DO[Slot];
                 checkedAfterOff = ((CheckBox)form.Controls["ckDO4"]).Checked;
@@ -154,6 +168,8 @@ namespace LANNOTRA
             SetCard(0, 0, 0x0A05);
             string[] first = new string[16], second = new string[16];
             Color[] firstColors = new Color[16];
+            Stopwatch pass = new Stopwatch();
+            int monitorLoops = 0;
             Execute(Slot, form =>
             {
                 for (int i = 0; i < 16; i++)
@@ -162,10 +178,19 @@ namespace LANNOTRA
                     firstColors[i] = form.Controls["lbDI" + i].BackColor;
                 }
                 pac8050W.DI[Slot] = 0x8022;
+                pass.Start();
             }, form =>
             {
+                pass.Stop();
                 for (int i = 0; i < 16; i++)
                     second[i] = form.Controls["lbDI" + i].Text;
+                // Another window takes the focus and closes, so the dialog is activated again.
+                Form other = new Form();
+                other.Activated += delegate { other.Close(); };
+                other.Show();
+            }, form =>
+            {
+                monitorLoops = new StackTrace().GetFrames().Count(frame => frame.GetMethod().Name == "RunMonitor");
             });
             for (int i = 0; i < 16; i++)
             {
@@ -174,6 +199,39 @@ namespace LANNOTRA
                 Assert.Equal(on ? Color.Lime : Color.Gray, firstColors[i]);
                 Assert.Equal(i == 1 || i == 5 || i == 15 ? "ON" : "OFF", second[i]);
             }
+            Assert.InRange(pass.ElapsedMilliseconds, 0, 400);
+            Assert.Equal(1, monitorLoops);
+        }
+
+        [Fact]
+        public void AFailingInputReadIsShownOnceAndTheDialogCanBeClosed()
+        {
+            SetCard(0, 0, 0);
+            ushort[] inputs = pac8050W.DI;
+            int boxes = 0;
+            // Dismisses each message box as a user would.
+            Timer user = new Timer();
+            user.Interval = 100;
+            user.Tick += delegate
+            {
+                Form box = Form.ActiveForm;
+                if (box != null && box.Name != "frm8050W")
+                {
+                    boxes++;
+                    box.Close();
+                }
+            };
+            user.Start();
+            try
+            {
+                Execute(Slot, form => pac8050W.DI = new ushort[0]);
+            }
+            finally
+            {
+                user.Dispose();
+                pac8050W.DI = inputs;
+            }
+            Assert.Equal(1, boxes);
         }
     }
 }
