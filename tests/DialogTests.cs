@@ -42,7 +42,7 @@ namespace LANNOTRA
                     }
                     if (next < steps.Length)
                     {
-                        if (new StackTrace().ToString().Contains("RunMonitor"))
+                        if (MonitorLoops() > 0)
                         {
                             steps[next++](form);
                         }
@@ -65,6 +65,12 @@ namespace LANNOTRA
             }
             Assert.Equal(steps.Length, next);
             return log.ToString();
+        }
+
+        // How many input monitor loops the calling code runs inside.
+        static int MonitorLoops()
+        {
+            return new StackTrace().GetFrames().Count(frame => frame.GetMethod().Name == "RunMonitor");
         }
 
         static void Click(Form form, string name)
@@ -190,7 +196,7 @@ namespace LANNOTRA
                 other.Show();
             }, form =>
             {
-                monitorLoops = new StackTrace().GetFrames().Count(frame => frame.GetMethod().Name == "RunMonitor");
+                monitorLoops = MonitorLoops();
             });
             for (int i = 0; i < 16; i++)
             {
