@@ -182,8 +182,6 @@ namespace LANNOTRA
         /// </summary>
         private void SetUIOConfig(object sender, System.EventArgs e)
         {
-
-            ushort tmp = 0;
             if (activated)
             {
                 short ch = short.Parse(((ComboBox)sender).Tag.ToString());
@@ -191,8 +189,7 @@ namespace LANNOTRA
                 // channel's config bit.
                 uioBit[ch] = (byte)uConfig[ch].SelectedIndex;
 
-                tmp = (ushort)Utility.BitToLong(uioBit, 16);
-                pac8050W.UDIO_WriteConfig_16(slotIndex,tmp);
+                pac8050W.UDIO_WriteConfig_16(slotIndex, (ushort)Utility.BitToLong(uioBit, 16));
             }
             // Reads the config back even if the write was skipped, so the combo boxes and DO/DI
             // visibility show what the card reports rather than what was picked.
@@ -200,15 +197,13 @@ namespace LANNOTRA
         }
         private void GetUIOConfig()
         {
-            ushort tmp = 0;
             byte[] cBit = new byte[16];
             // Setting SelectedIndex below raises SelectedIndexChanged. With activated false,
             // SetUIOConfig skips writing the config back to the card while the combo boxes are
             // being refilled.
             activated = false;
 
-            tmp=pac8050W.UDIO_ReadConfig_16(slotIndex);
-            Utility.toBinary(tmp,16,cBit);
+            Utility.toBinary(pac8050W.UDIO_ReadConfig_16(slotIndex), 16, cBit);
             for (int i = 0; i < 16; i++)
             {
                 uioBit[i] = cBit[i];
@@ -236,33 +231,27 @@ namespace LANNOTRA
         private void Write_DOBit(object sender, System.EventArgs e)
         {
             short ch = short.Parse(((CheckBox)sender).Tag.ToString());
-            uint tVal = 0;
 
             if (activated)
             {
                 if (uDO[ch].Checked)
-                    DOBits[ch] = (byte)1;
+                    DOBits[ch] = 1;
                 else
-                    DOBits[ch] = (byte)0;
+                    DOBits[ch] = 0;
 
-                tVal = Utility.BitToLong(DOBits, 16);
-
-                pac8050W.UDIO_WriteDO16(slotIndex, (ushort)tVal);
+                pac8050W.UDIO_WriteDO16(slotIndex, (ushort)Utility.BitToLong(DOBits, 16));
             }
             DOReadBack();
         }
         private void DOReadBack()
         {
-            ushort tVal = 0;
-            int i;
             // Setting Checked below is a programmatic change. activated stays false until the loop
             // ends so no handler treats it as a user edit.
             activated = false;
-            tVal = pac8050W.UDIO_ReadDO16(slotIndex);
             // DOBits is refilled from the card here, so it shows the real output state, not the
             // last click.
-            Utility.toBinary(tVal, 16, DOBits);
-            for (i = 0; i < 16; i++)
+            Utility.toBinary(pac8050W.UDIO_ReadDO16(slotIndex), 16, DOBits);
+            for (int i = 0; i < 16; i++)
             {
                 if (DOBits[i] == 1)
                 {
@@ -285,15 +274,13 @@ namespace LANNOTRA
         {
             int step = 0;
 
-            byte[] cBit = new byte[16];
             byte[] vBit = new byte[16];
             while (runFlag)
             {
                 try
                 {
 
-                    ushort tVal = pac8050W.UDIO_DI16(slotIndex);
-                    Utility.toBinary(tVal, 16, vBit);
+                    Utility.toBinary(pac8050W.UDIO_DI16(slotIndex), 16, vBit);
                     // Handlers do nothing while the labels are being redrawn. A click queued
                     // during this time is only handled at DoEvents, after activated is true again.
                     activated = false;
