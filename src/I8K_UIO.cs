@@ -9,12 +9,12 @@ namespace LANNOTRA
         {
             try
             {
-                frm8050W fp = new frm8050W(io);
-                fp.Text = io.module.ID + "====Slot[" + io.slotLocate + "]";
-                fp.ShowDialog();
+                frm8050W form = new frm8050W(io);
+                form.Text = io.module.ID + "====Slot[" + io.slotLocate + "]";
+                form.ShowDialog();
                 // A form shown with ShowDialog is not disposed on close, so it is released here
                 // once the dialog returns.
-                fp.Dispose();
+                form.Dispose();
             }
             catch(Exception ex)
             {
