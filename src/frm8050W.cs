@@ -11,7 +11,7 @@ namespace LANNOTRA
         /// <summary>
         /// The module and slot that this form drives.
         /// </summary>
-        private CIO gIO;
+        private CIO io;
         private byte slotIndex = 0;
         private Color offColor = Color.Gray, onColor = Color.Lime, offForeColor = Color.White, onForeColor = Color.Black;
 
@@ -105,7 +105,7 @@ namespace LANNOTRA
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            gIO = io;
+            this.io = io;
             slotIndex = (byte)io.slotLocate;
             // Must run before GetUIOConfig, which indexes uConfig, uDO and uDI and would hit null
             // entries otherwise.
@@ -173,7 +173,7 @@ namespace LANNOTRA
         }
         public String ID
         {
-            get { return gIO.module.ID; }
+            get { return io.module.ID; }
         }
         /// <summary>
         /// Runs when a channel's DI/DO combo box changes. The combo box Tag must hold the channel
